@@ -1,0 +1,4 @@
+public partial class MoveShards
+{
+    public float x, y, z;
+}
