@@ -10,13 +10,13 @@ public class CreateObject : MonoBehaviour
     /// </summary>
     public void CreateObjectFunction()
     {
-        GameObject train = Instantiate(obj[0], new Vector3(-0.2f, 1.5f, 0.0f), Quaternion.Euler(0, 0, 0));
-        GameObject train1 = Instantiate(obj[1], new Vector3(-0.2f, 1.5f, 0.0f), Quaternion.Euler(0, 0, 0));
-        GameObject train3 = Instantiate(obj[2], new Vector3(-0.2f, 1.2f, 0.0f), Quaternion.Euler(0, 0, 0));
-        GameObject train4 = Instantiate(obj[3], new Vector3(-0.2f, 1.2f, 0.0f), Quaternion.Euler(0, 0, 0));
-        GameObject train5 = Instantiate(obj[4], new Vector3(-0.2f, 1.5f, 0.0f), Quaternion.Euler(0, 0, 0));
-        GameObject train6 = Instantiate(obj[5], new Vector3(-0.2f, 1.5f, 0.0f), Quaternion.Euler(0, 0, 0));
-        GameObject train7 = Instantiate(obj[6], new Vector3(1.2f, 1.55f, 0.0f), Quaternion.Euler(0, 0, 0));
-        GameObject train8 = Instantiate(obj[7], new Vector3(0.5f, 1.5f, 0.0f), Quaternion.Euler(0, 0, 0));
+        Instantiate(obj[0], new Vector3(-0.2f, 1.5f, 0.0f), Quaternion.Euler(0, 0, 0));
+        Instantiate(obj[1], new Vector3(-0.2f, 1.5f, 0.0f), Quaternion.Euler(0, 0, 0));
+        Instantiate(obj[2], new Vector3(-0.2f, 1.2f, 0.0f), Quaternion.Euler(0, 0, 0));
+        Instantiate(obj[3], new Vector3(-0.2f, 1.2f, 0.0f), Quaternion.Euler(0, 0, 0));
+        Instantiate(obj[4], new Vector3(-0.2f, 1.5f, 0.0f), Quaternion.Euler(0, 0, 0));
+        Instantiate(obj[5], new Vector3(-0.2f, 1.5f, 0.0f), Quaternion.Euler(0, 0, 0));
+        Instantiate(obj[6], new Vector3(1.2f, 1.55f, 0.0f), Quaternion.Euler(0, 0, 0));
+        Instantiate(obj[7], new Vector3(0.5f, 1.5f, 0.0f), Quaternion.Euler(0, 0, 0));
     }
 }
