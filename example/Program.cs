@@ -19,7 +19,7 @@ public partial class Program
         var panels = Array.ConvertAll(new[] { "Education", "AboutMe", "WorkExperience", "Languages", "PersonalData", "Certification", "Skills" },
             name => new GameObject(name).AddComponent<Destraction>().gameObject);
         var shards = new GameObject[8];
-        for (int i = 0; i < 8; i++)
+        for (int i = 0; i < shards.Length; i++)
         {
             var move = new GameObject("Shard" + i).AddComponent<MoveShards>();
             (move.x, move.y, move.z, shards[i]) = (i / 4, i / 2 % 2, i % 2 * 2 - 1, move.gameObject);
@@ -35,7 +35,7 @@ public partial class Program
         exit.enabled = false;
         Action[] calls = { flat.CreateEducationFunction, flat.CreateAboughtMEFunction, flat.CreateWExpFunction, flat.CreateLenguagesFunction,
             flat.CreatePDateFunction, flat.CreateSertificationFunction, flat.CreateSkillsFunction, spawn.CreateObjectFunction, () => exit.enabled = true };
-        for (int i = 0; i < 9; i++)
+        for (int i = 0; i < calls.Length; i++)
         {
             var button = new GameObject("Button" + i);
             button.transform.position = new Vector3(i, 0, 1);

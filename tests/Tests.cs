@@ -29,7 +29,7 @@ public class Tests
         Assert.Equal("light on, Shard0(Clone) -0.2 1.5 0, Shard1(Clone) -0.2 1.5 0, Shard2(Clone) -0.2 1.2 0, Shard3(Clone) -0.2 1.2 0, Shard4(Clone) -0.2 1.5 0, Shard5(Clone) -0.2 1.5 0, Shard6(Clone) 1.2 1.55 0, Shard7(Clone) 0.5 1.5 0", spawned);
         var later = Array.ConvertAll(new string[300], _ => Program.Play(""));
         Assert.NotEqual(spawned, later[0]);
-        Assert.Equal(later[298], later[299]);
+        Assert.Equal(later[^2], later[^1]);
     }
 
     [Fact]
